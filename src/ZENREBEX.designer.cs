@@ -356,6 +356,94 @@ namespace WelmeTra
 		}
 	}
 	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.DALNORIA")]
+	public partial class DALNORIA : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _ListID;
+		
+		private EntitySet<DALNORIAIndex> _DALNORIAIndexes;
+		
+    #region 可扩充性方法定义
+    partial void OnCreated();
+    partial void OnListIDChanging(int value);
+    partial void OnListIDChanged();
+    #endregion
+		
+		public DALNORIA()
+		{
+			this._DALNORIAIndexes = new EntitySet<DALNORIAIndex>(new Action<DALNORIAIndex>(this.attach_DALNORIAIndexes), new Action<DALNORIAIndex>(this.detach_DALNORIAIndexes));
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int ListID
+		{
+			get
+			{
+				return this._ListID;
+			}
+			set
+			{
+				if ((this._ListID != value))
+				{
+					this.OnListIDChanging(value);
+					this.SendPropertyChanging();
+					this._ListID = value;
+					this.SendPropertyChanged("ListID");
+					this.OnListIDChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="DALNORIA_DALNORIAIndex", Storage="_DALNORIAIndexes", ThisKey="ListID", OtherKey="ListID")]
+		public EntitySet<DALNORIAIndex> DALNORIAIndexes
+		{
+			get
+			{
+				return this._DALNORIAIndexes;
+			}
+			set
+			{
+				this._DALNORIAIndexes.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_DALNORIAIndexes(DALNORIAIndex entity)
+		{
+			this.SendPropertyChanging();
+			entity.DALNORIA = this;
+		}
+		
+		private void detach_DALNORIAIndexes(DALNORIAIndex entity)
+		{
+			this.SendPropertyChanging();
+			entity.DALNORIA = null;
+		}
+	}
+	
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.DALNORIAIndex")]
 	public partial class DALNORIAIndex : INotifyPropertyChanging, INotifyPropertyChanged
 	{
