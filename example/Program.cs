@@ -20,7 +20,7 @@ class Program
 			{
 				using (DbCommand schema = connection.CreateCommand())
 				{
-					schema.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENREBEX.sql"));
+					schema.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql"));
 					schema.ExecuteNonQuery();
 				}
 			}

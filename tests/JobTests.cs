@@ -10,7 +10,7 @@ using Xunit;
 namespace WelmeTra.Tests
 {
 	// One test a job, through a plain DataContext over the SQL Server stand-in, with the tables
-	// made by running src/ZENREBEX.sql.
+	// made by running src/Schema.sql.
 	public class JobTests : IDisposable
 	{
 		private readonly SqlServerStandIn _connection = new SqlServerStandIn(":memory:");
@@ -20,7 +20,7 @@ namespace WelmeTra.Tests
 			this._connection.Open();
 			using (DbCommand schema = this._connection.CreateCommand())
 			{
-				schema.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZENREBEX.sql"));
+				schema.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql"));
 				schema.ExecuteNonQuery();
 			}
 		}
